@@ -1,0 +1,45 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.PushMessage.Config;
+
+/// <summary>
+/// 魅族推送配置
+/// </summary>
+public class MeizuPushConfig
+{
+    /// <summary>
+    /// 是否启用
+    /// </summary>
+    [DisplayName("是否启用")]
+    [Display(Name = "是否启用", Description = "是否启用魅族推送服务")]
+    [Required]
+    public bool Enabled { get; set; }
+
+    /// <summary>
+    /// 应用ID
+    /// </summary>
+    [DisplayName("应用ID")]
+    [Display(Name = "应用ID", Description = "魅族应用ID")]
+    [Required(ErrorMessage = "应用ID不能为空")]
+    [StringLength(50, ErrorMessage = "应用ID长度不能超过50个字符")]
+    public string AppId { get; set; }
+
+    /// <summary>
+    /// 应用密钥
+    /// </summary>
+    [DisplayName("应用密钥")]
+    [Display(Name = "应用密钥", Description = "魅族应用密钥")]
+    [Required(ErrorMessage = "应用密钥不能为空")]
+    [StringLength(100, ErrorMessage = "应用密钥长度不能超过100个字符")]
+    public string AppSecret { get; set; }
+
+    /// <summary>
+    /// API地址
+    /// </summary>
+    [DisplayName("API地址")]
+    [Display(Name = "API地址", Description = "魅族推送API地址")]
+    [Url(ErrorMessage = "API地址必须是有效的URL格式")]
+    [StringLength(200, ErrorMessage = "API地址长度不能超过200个字符")]
+    [DefaultValue("https://api-push.meizu.com")]
+    public string ApiUrl { get; set; } = "https://api-push.meizu.com";
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace RenneVik.PushMessage.Request;
+
+/// <summary>
+///     获取Ams列表请求类
+/// </summary>
+[Serializable]
+[Description("获取Ams列表请求类")]
+[DisplayName("获取Ams列表请求类")]
+public class ListAmsRequest : IRequest, IEntity
+{
+}
