@@ -162,28 +162,6 @@ public interface IAmsTemplatesClient : ISetClient<SetAmsTemplatesRequest>
 }
 
 /// <summary>
-/// The name repeats "Client" because the entity itself is an account-client relation. Do not
-/// shorten it, or it will clash with the naming pattern used by the other clients.
-/// </summary>
-[Description("用户账号客户端关系访问客户端类")]
-public interface IAccountClientClient : ISetClient<SetAccountClientRequest>
-{
-    [DisplayName("获取用户账号客户端关系分页列表")]
-    Task<IPagedList<AccountClientItemResponse>> PageAsync(PageAccountClientRequest request, CancellationToken cancellationToken = default);
-
-    [DisplayName("获取用户账号客户端关系列表")]
-    Task<IEnumerable<AccountClientItemResponse>> GetListAsync(ListAccountClientRequest request, CancellationToken cancellationToken = default);
-
-    [DisplayName("获取单条用户账号客户端关系对象实例")]
-    Task<AccountClientResponse> GetAsync(KeyAccountClientRequest request, CancellationToken cancellationToken = default);
-
-    Task<bool> SyncAsync(SyncRequest<SetAccountClientRequest> request, CancellationToken cancellationToken = default);
-
-    [DisplayName("删除用户账号客户端关系")]
-    Task<bool> DeleteAsync(KeyAccountClientRequest request, CancellationToken cancellationToken = default);
-}
-
-/// <summary>
 /// In-site notifications are paged by PageNotificationsRequest. Whole lists come from GetListAsync
 /// with no paging.
 /// </summary>

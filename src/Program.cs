@@ -1,0 +1,40 @@
+using DotNetCore.CAP.Internal;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.DependencyInjection.Extensions;
+using RenneVik.Cap.InProcess;
+using RenneVik.PushMessage;
+using RenneVik.PushMessage.Repository;
+
+[assembly: ApiController]
+
+// DateTime 按无时区的 timestamp 存储
+AppContext.SetSwitch("Npgsql.EnableLegacyTimestampBehavior", true);
+
+var builder = WebApplication.CreateBuilder(args);
+var connectionString = builder.Configuration.GetConnectionString("PushMessage");
+
+builder.Services.AddDbContext<PushMessageDbContext>(options => options.UseNpgsql(connectionString));
+builder.Services.AddMarkedServices(typeof(Program).Assembly);
+builder.Services.AddServiceApi(Constant.Module);
+builder.Services.AddCap(options =>
+{
+    options.UsePostgreSql(connectionString);
+    options.UseInProcessQueue();
+});
+builder.Services.Replace(ServiceDescriptor.Singleton<IConsumerServiceSelector>(provider => new ConventionConsumerServiceSelector(provider, Constant.Module)));
+
+var app = builder.Build();
+
+using (var scope = app.Services.CreateScope())
+{
+    scope.ServiceProvider.GetRequiredService<PushMessageDbContext>().Database.EnsureCreated();
+}
+
+app.MapControllers();
+app.Run();
+
+/// <summary>
+/// 程序入口
+/// </summary>
+public partial class Program;
