@@ -16,6 +16,16 @@ var connectionString = builder.Configuration.GetConnectionString("PushMessage");
 
 builder.Services.AddDbContext<PushMessageDbContext>(options => options.UseNpgsql(connectionString));
 builder.Services.AddMarkedServices(typeof(Program).Assembly);
+builder.Services.AddScoped<IUnifiedPushService, UnifiedPushService>();
+builder.Services.AddHttpClient();
+builder.Services.AddMemoryCache();
+builder.Services.Configure<ApnsConfig>(builder.Configuration.GetSection("Push:Apns"));
+builder.Services.Configure<FcmConfig>(builder.Configuration.GetSection("Push:Fcm"));
+builder.Services.Configure<HmsPushConfig>(builder.Configuration.GetSection("Push:Hms"));
+builder.Services.Configure<MiPushConfig>(builder.Configuration.GetSection("Push:Mi"));
+builder.Services.Configure<OppoPushConfig>(builder.Configuration.GetSection("Push:Oppo"));
+builder.Services.Configure<VivoPushConfig>(builder.Configuration.GetSection("Push:Vivo"));
+builder.Services.Configure<MeizuPushConfig>(builder.Configuration.GetSection("Push:Meizu"));
 builder.Services.AddServiceApi(Constant.Module);
 builder.Services.AddCap(options =>
 {

@@ -60,6 +60,26 @@ public class ApnsConfig
     public bool IsProduction { get; set; } = true;
 
     /// <summary>
+    /// 生产环境API地址
+    /// </summary>
+    [DisplayName("API地址")]
+    [Display(Name = "API地址", Description = "APNs生产环境API地址")]
+    [Url(ErrorMessage = "API地址必须是有效的URL格式")]
+    [StringLength(200, ErrorMessage = "API地址长度不能超过200个字符")]
+    [DefaultValue("https://api.push.apple.com")]
+    public string ApiUrl { get; set; } = "https://api.push.apple.com";
+
+    /// <summary>
+    /// 开发环境API地址
+    /// </summary>
+    [DisplayName("开发环境API地址")]
+    [Display(Name = "开发环境API地址", Description = "APNs开发环境API地址")]
+    [Url(ErrorMessage = "API地址必须是有效的URL格式")]
+    [StringLength(200, ErrorMessage = "API地址长度不能超过200个字符")]
+    [DefaultValue("https://api.sandbox.push.apple.com")]
+    public string SandboxApiUrl { get; set; } = "https://api.sandbox.push.apple.com";
+
+    /// <summary>
     /// 缓存Key
     /// </summary>
     public string CacheKey => $"{TeamId}_{KeyId}_{BundleId}";

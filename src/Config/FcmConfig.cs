@@ -66,4 +66,14 @@ public class FcmConfig
     [DisplayName("JSON 私钥文件路径")]
     [Display(Name = "JSON 私钥文件路径", Description = "Google服务账号JSON私钥文件路径")]
     public string JsonKeyFilePath { get; set; }
+
+    /// <summary>
+    /// API地址
+    /// </summary>
+    [DisplayName("API地址")]
+    [Display(Name = "API地址", Description = "FCM推送API地址")]
+    [Url(ErrorMessage = "API地址必须是有效的URL格式")]
+    [StringLength(200, ErrorMessage = "API地址长度不能超过200个字符")]
+    [DefaultValue("https://fcm.googleapis.com")]
+    public string ApiUrl { get; set; } = "https://fcm.googleapis.com";
 }

@@ -10,6 +10,8 @@ public sealed class BackEnd : WebApplicationFactory<Program>
 {
     public HttpClient Http => field ??= CreateClient();
 
+    public VendorStandIn Vendors { get; } = new();
+
     public async Task<T> PostAsync<T>(string route, object body)
     {
         var response = await Http.PostAsJsonAsync($"api/pushMsg/{route}", body);
@@ -33,6 +35,12 @@ public sealed class BackEnd : WebApplicationFactory<Program>
         }
 
         return false;
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        base.Dispose(disposing);
+        Vendors.Dispose();
     }
 }
 
