@@ -32,6 +32,7 @@ builder.Services.AddCap(options =>
     options.UsePostgreSql(connectionString);
     options.UseInProcessQueue();
 });
+ClientProxy.AddClients(builder.Services, typeof(Program).Assembly, Constant.Module, builder.Configuration["Client:BaseAddress"]);
 builder.Services.Replace(ServiceDescriptor.Singleton<IConsumerServiceSelector>(provider => new ConventionConsumerServiceSelector(provider, Constant.Module)));
 
 var app = builder.Build();

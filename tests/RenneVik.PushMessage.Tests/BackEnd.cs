@@ -1,5 +1,9 @@
 using System.Net.Http.Json;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
+using RenneVik.Client;
 
 namespace RenneVik.PushMessage.Tests;
 
@@ -11,6 +15,13 @@ public sealed class BackEnd : WebApplicationFactory<Program>
     public HttpClient Http => field ??= CreateClient();
 
     public VendorStandIn Vendors { get; } = new();
+
+    /// <summary>
+    /// The clients' reads reach this host through the test server.
+    /// </summary>
+    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
+        builder.ConfigureTestServices(services => services.AddHttpClient(ClientProxy.HttpClientName)
+            .ConfigurePrimaryHttpMessageHandler(() => Server.CreateHandler()));
 
     public async Task<T> PostAsync<T>(string route, object body)
     {

@@ -45,8 +45,7 @@ public class PushTests(BackEnd backEnd)
         var result = await PushAsync(push => push.SendBatchAsync(platform, Message(title, "token-a", "token-b")));
 
         Assert.True(result.Success, result.Message + result.Response);
-        Assert.True(await BackEnd.EventuallyAsync(() => Task.FromResult(
-            backEnd.Vendors.Received(vendor, "token-a", title) && backEnd.Vendors.Received(vendor, "token-b", title))));
+        Assert.True(await backEnd.Vendors.ReceivedAsync(vendor, "token-a", title) && await backEnd.Vendors.ReceivedAsync(vendor, "token-b", title));
     }
 
     [Theory]
@@ -63,7 +62,7 @@ public class PushTests(BackEnd backEnd)
         var result = await PushAsync(push => push.SendToTopicAsync(platform, "news", Message(title)));
 
         Assert.True(result.Success, result.Message + result.Response);
-        Assert.True(await BackEnd.EventuallyAsync(() => Task.FromResult(backEnd.Vendors.Received(vendor, target, title))));
+        Assert.True(await backEnd.Vendors.ReceivedAsync(vendor, target, title));
     }
 
     [Theory]
@@ -78,7 +77,7 @@ public class PushTests(BackEnd backEnd)
         var result = await PushAsync(push => push.BroadcastAsync(platform, Message(title)));
 
         Assert.True(result.Success, result.Message + result.Response);
-        Assert.True(await BackEnd.EventuallyAsync(() => Task.FromResult(backEnd.Vendors.Received(vendor, "all", title))));
+        Assert.True(await backEnd.Vendors.ReceivedAsync(vendor, "all", title));
     }
 
     [Fact]
@@ -87,7 +86,7 @@ public class PushTests(BackEnd backEnd)
         var result = await PushAsync(push => push.SendAsync(PushPlatform.VivoPush, Message("vivo-single", "token-single")));
 
         Assert.True(result.Success, result.Response);
-        Assert.True(await BackEnd.EventuallyAsync(() => Task.FromResult(backEnd.Vendors.Received("vivo", "token-single", "vivo-single"))));
+        Assert.True(await backEnd.Vendors.ReceivedAsync("vivo", "token-single", "vivo-single"));
     }
 
     [Fact]

@@ -49,6 +49,12 @@ public sealed class VendorStandIn : IDisposable
     /// </summary>
     public bool Received(string platform, string target, string title) => _pushes.Contains($"{platform} {target} {title}");
 
+    /// <summary>
+    /// Waits for the stand-in's output to show that push.
+    /// </summary>
+    public Task<bool> ReceivedAsync(string platform, string target, string title) =>
+        BackEnd.EventuallyAsync(() => Task.FromResult(Received(platform, target, title)));
+
     private static bool Listening()
     {
         try
