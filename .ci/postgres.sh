@@ -9,7 +9,8 @@ if [ -z "$(pg_lsclusters -h 2>/dev/null)" ]; then
   pg_createcluster "$(ls /usr/lib/postgresql | sort -n | tail -1)" main
 fi
 pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start 2>/dev/null || true
-until pg_isready -q -h localhost; do sleep 1; done
+for _ in $(seq 60); do pg_isready -q -h localhost && break; sleep 1; done
+pg_isready -h localhost
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='pushmsg'\"" | grep -q 1 \
   || su postgres -c "psql -c \"CREATE ROLE pushmsg LOGIN PASSWORD 'pushmsg'\""
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='pushmsg'\"" | grep -q 1 \

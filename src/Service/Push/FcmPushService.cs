@@ -15,7 +15,7 @@ public class FcmPushService(IOptions<FcmConfig> options, IHttpClientFactory http
     protected override bool Enabled => Config.Enabled;
 
     protected override Task<PushResult> SendToDevicesAsync(UnifiedPushMessage message, CancellationToken cancellationToken) =>
-        SendAsync("registration_ids", new JsonArray(message.DeviceTokens.Select(t => (JsonNode)t).ToArray()), message, cancellationToken);
+        SendAsync("registration_ids", Tokens(message), message, cancellationToken);
 
     protected override Task<PushResult> SendToTopicAsync(UnifiedPushMessage message, CancellationToken cancellationToken) =>
         SendAsync("to", $"/topics/{message.Topic}", message, cancellationToken);
@@ -27,7 +27,7 @@ public class FcmPushService(IOptions<FcmConfig> options, IHttpClientFactory http
             [target] = value,
             ["priority"] = "high",
             ["content_available"] = message.MessageType != PushMessageType.Notification,
-            ["data"] = new JsonObject(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value)))
+            ["data"] = Data(message)
         };
         if (message.ShowsNotification)
         {

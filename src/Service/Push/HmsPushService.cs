@@ -17,7 +17,7 @@ public class HmsPushService(IOptions<HmsPushConfig> options, IHttpClientFactory 
     protected override bool Enabled => Config.Enabled;
 
     protected override Task<PushResult> SendToDevicesAsync(UnifiedPushMessage message, CancellationToken cancellationToken) =>
-        SendAsync("token", new JsonArray(message.DeviceTokens.Select(t => (JsonNode)t).ToArray()), message, cancellationToken);
+        SendAsync("token", Tokens(message), message, cancellationToken);
 
     protected override Task<PushResult> SendToTopicAsync(UnifiedPushMessage message, CancellationToken cancellationToken) =>
         SendAsync("topic", message.Topic, message, cancellationToken);
@@ -44,7 +44,7 @@ public class HmsPushService(IOptions<HmsPushConfig> options, IHttpClientFactory 
         var payload = new JsonObject
         {
             [target] = value,
-            ["data"] = new JsonObject(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value))).ToJsonString()
+            ["data"] = Data(message).ToJsonString()
         };
         if (message.ShowsNotification)
         {

@@ -27,7 +27,7 @@ public class MeizuPushService(IOptions<MeizuPushConfig> options, IHttpClientFact
 
     private async Task<PushResult> PostAsync(string path, SortedDictionary<string, string> form, UnifiedPushMessage message, CancellationToken cancellationToken)
     {
-        var data = new JsonObject(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value)));
+        var data = Data(message);
         form["appId"] = Config.AppId;
         form["messageJson"] = (message.ShowsNotification
             ? new JsonObject

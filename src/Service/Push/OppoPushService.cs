@@ -89,6 +89,6 @@ public class OppoPushService(IOptions<OppoPushConfig> options, IHttpClientFactor
         ["title"] = message.Title,
         ["content"] = message.Content,
         ["click_action_type"] = 0,
-        ["action_parameters"] = new JsonObject(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value))).ToJsonString()
+        ["action_parameters"] = Data(message).ToJsonString()
     };
 }

@@ -103,6 +103,17 @@ public abstract class PushServiceBase<TConfig>(IOptions<TConfig> options, IHttpC
         }
     }
 
+    /// <summary>
+    /// 消息数据作为 JSON 对象
+    /// </summary>
+    protected static JsonObject Data(UnifiedPushMessage message) =>
+        new(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value)));
+
+    /// <summary>
+    /// 设备令牌作为 JSON 数组
+    /// </summary>
+    protected static JsonArray Tokens(UnifiedPushMessage message) => new(message.DeviceTokens.Select(t => (JsonNode)t).ToArray());
+
     protected static string Md5(string text) => Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(text)));
 
     protected static string Sha256(string text) => Convert.ToHexStringLower(SHA256.HashData(Encoding.UTF8.GetBytes(text)));

@@ -33,7 +33,7 @@ public class VivoPushService(IOptions<VivoPushConfig> options, IHttpClientFactor
 
         return await PostAsync("/message/pushToList", new JsonObject
         {
-            ["regIds"] = new JsonArray(message.DeviceTokens.Select(t => (JsonNode)t).ToArray()),
+            ["regIds"] = Tokens(message),
             ["taskId"] = Field(saved.Response, "taskId"),
             ["requestId"] = Guid.NewGuid().ToString("N")
         }, cancellationToken);
@@ -106,6 +106,6 @@ public class VivoPushService(IOptions<VivoPushConfig> options, IHttpClientFactor
         ["notifyType"] = 4,
         ["skipType"] = 1,
         ["requestId"] = Guid.NewGuid().ToString("N"),
-        ["clientCustomMap"] = new JsonObject(message.Data.Select(d => KeyValuePair.Create(d.Key, (JsonNode)d.Value)))
+        ["clientCustomMap"] = Data(message)
     };
 }
