@@ -23,15 +23,15 @@ public abstract class PushServiceBase<TConfig>(IOptions<TConfig> options, IHttpC
     public abstract PushPlatform Platform { get; }
 
     public Task<PushResult> SendAsync(UnifiedPushMessage message, CancellationToken cancellationToken = default) =>
-        Enabled ? SendToDevicesAsync(message, cancellationToken) : Task.FromResult(Disabled(Platform));
+        Enabled ? SendToDevicesAsync(message, cancellationToken) : Task.FromResult(Disabled());
 
     public Task<PushResult> SendTopicAsync(UnifiedPushMessage message, CancellationToken cancellationToken = default) =>
-        Enabled ? SendToTopicAsync(message, cancellationToken) : Task.FromResult(Disabled(Platform));
+        Enabled ? SendToTopicAsync(message, cancellationToken) : Task.FromResult(Disabled());
 
     public Task<PushResult> SendBroadcastAsync(UnifiedPushMessage message, CancellationToken cancellationToken = default) =>
-        Enabled ? SendToAllAsync(message, cancellationToken) : Task.FromResult(Disabled(Platform));
+        Enabled ? SendToAllAsync(message, cancellationToken) : Task.FromResult(Disabled());
 
-    public static PushResult Disabled(PushPlatform platform) => PushResult.Fail($"{platform} 推送未启用");
+    private PushResult Disabled() => PushResult.Fail($"{Platform} 推送未启用");
 
     protected abstract Task<PushResult> SendToDevicesAsync(UnifiedPushMessage message, CancellationToken cancellationToken);
 
