@@ -27,6 +27,17 @@ public class ClientTests(BackEnd backEnd)
     }
 
     [Fact]
+    public async Task Account_client_client_syncs_over_the_bus_and_reads_over_http()
+    {
+        var client = backEnd.Services.GetRequiredService<IAccountClientClient>();
+        var clientId = $"client-{Guid.NewGuid():N}";
+
+        Assert.True(await client.SyncAsync(new SyncRequest<SetAccountClientRequest> { Items = [new() { ClientId = clientId, AppType = "app" }] }));
+
+        Assert.True(await BackEnd.EventuallyAsync(async () => (await client.GetListAsync(new ListAccountClientRequest())).Any(r => r.ClientId == clientId && r.AppType == "app")));
+    }
+
+    [Fact]
     public async Task Message_client_send_is_handled_by_the_message_subscriber()
     {
         var client = backEnd.Services.GetRequiredService<IMessageClient>();
