@@ -8,7 +8,11 @@ fi
 if [ -z "$(pg_lsclusters -h 2>/dev/null)" ]; then
   pg_createcluster "$(ls /usr/lib/postgresql | sort -n | tail -1)" main
 fi
-pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start 2>/dev/null || true
+if pg_lsclusters -h | awk 'NR==1{exit $4!="down"}'; then
+  # A server that was killed leaves its socket lock behind; a live process with its pid stops the start.
+  rm -f /var/run/postgresql/.s.PGSQL.*
+  pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start || tail -5 /var/log/postgresql/*.log
+fi
 for _ in $(seq 60); do pg_isready -q -h localhost && break; sleep 1; done
 pg_isready -h localhost
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='pushmsg'\"" | grep -q 1 \
